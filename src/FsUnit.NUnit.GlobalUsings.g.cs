@@ -1,0 +1,2 @@
+global using Microsoft.FSharp.Core;
+global using Microsoft.FSharp.Collections;
